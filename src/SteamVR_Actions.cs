@@ -976,7 +976,7 @@ namespace Valve.VR
             p_knuckles_button_A = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/button_A");
             p_knuckles_button_B = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/button_B");
             p_knuckles_button_A_touch = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/button_A_touch");
-            p_knuckles_button_B_touch = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/button_B-touch");
+            p_knuckles_button_B_touch = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/button_B_touch");
             p_knuckles_trigger = SteamVR_Action.Create<SteamVR_Action_Single>("/actions/Knuckles/in/trigger");
             p_knuckles_trigger_touch = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/trigger_touch");
             p_knuckles_trigger_click = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/Knuckles/in/trigger_click");

@@ -382,8 +382,8 @@ namespace Valve.VR
 	}
 
 	/// <summary>
-	/// Touch states exist here for both face-button pairs and the thumbrest, which other sets do
-	/// not expose.
+	/// Touch states exist here for both face-button pairs and the thumbrest. No other set exposes a
+	/// thumbrest, and only Knuckles also has touch states for its face buttons.
 	/// </summary>
 	public class SteamVR_Input_ActionSet_OculusTouch: SteamVR_ActionSet 
 	{
